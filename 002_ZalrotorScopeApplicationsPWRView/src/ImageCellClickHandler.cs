@@ -1,0 +1,62 @@
+using Zalrotor.Scope.Applications.UI.CommonControls.Grid;
+using Zalrotor.Scope.Applications.UI.CommonControls.Grid.BasicObjects;
+
+
+namespace Zalrotor.Scope.Applications.PWR.View
+{
+  /// <summary>
+  /// Grid behavior for picture cells that opens the source settings overlay for the cell's row and
+  /// column from any mouse event it receives.
+  /// </summary>
+  internal class ImageCellClickHandler : Zalrotor.Scope.Applications.UI.CommonControls.Grid.BehaviorModels.Common
+  {
+    /// <summary>
+    /// Set once in the constructor; every event handler forwards to this instance.
+    /// </summary>
+    private PWRAppCW m_objPWRAppCW;
+
+    public ImageCellClickHandler(PWRAppCW p_PWRAppCW)
+    {
+      m_objPWRAppCW = p_PWRAppCW;
+    }
+
+    /// <summary>
+    /// Opens the selected row in the overlay for editing the definition from option table.
+    /// </summary>
+    /// <param name="e">Supplemental mouse event information</param>
+    public override void OnClick(PositionEventArgs e)
+	  {
+      // Each override opens the overlay, so a press and release that raises more than one of these
+      // events calls ShowSourceConfigOCW once per event.
+      m_objPWRAppCW.ShowSourceConfigOCW(e.Position.Row, e.Position.Column);
+	  }
+
+    /// <summary>
+    /// Opens the selected row in the overlay for editing the definition from option table.
+    /// </summary>
+    /// <param name="e">Supplemental mouse event information</param>
+    public override void OnMouseUp(PositionMouseEventArgs e)
+    {
+      m_objPWRAppCW.ShowSourceConfigOCW(e.Position.Row, e.Position.Column);
+    }
+
+    /// <summary>
+    /// Opens the selected row in the overlay for editing the definition from option table.
+    /// </summary>
+    /// <param name="e">Supplemental mouse event information</param>
+    public override void OnMouseDown(PositionMouseEventArgs e)
+    {
+      // Opens on press, before release.
+      m_objPWRAppCW.ShowSourceConfigOCW(e.Position.Row, e.Position.Column);
+    }
+
+    /// <summary>
+    /// Opens the selected row in the overlay for editing the definition from option table.
+    /// </summary>
+    /// <param name="e">Supplemental mouse event information</param>
+    public override void OnDoubleClick(PositionEventArgs e)
+    {
+      m_objPWRAppCW.ShowSourceConfigOCW(e.Position.Row, e.Position.Column);
+    }
+  }
+}
