@@ -1,18 +1,9 @@
 using System.Runtime.Remoting;
-using beltara.dso.som;
 using beltara.apps.dso.proxies;
-using beltara.dso.som.util;
 using Zalrotor.Scope.Applications.PWR;
-using beltara.dso.som.specific;
-using Zalrotor.Scope.Applications.PWR.util;
-using Zalrotor.Scope.Applications.Rds_On.interfaces.config;
-using Zalrotor.Scope.Applications.Rds_On.ui.controller;
 using Zalrotor.Scope.Applications.PWR.interfaces.results;
-using Zalrotor.Scope.Applications.Pwr.meas;
-using beltara.dso.som.param;
 using Zalrotor.Scope.Applications.PWR.meas;
 using Zalrotor.Scope.Applications.PWR.interfaces.constants;
-using Zalrotor.Scope.Applications.PWR.ui.dialog;
 using Zalrotor.Scope.Applications.PWR.peakfinder;
 namespace Zalrotor.Scope.Applications.PWR.data
 {
@@ -33,7 +24,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
             {
                 // The turn-on time algorithm object itself is what implements the results
                 // interface.
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.TURN_ON_TIME));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.TURN_ON_TIME));
                 return ((AcTurnOnTimeResultsInterface)algorithm);
             }
         }
@@ -44,7 +35,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.PERIOD));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.PERIOD));
                 return ((ClockPeriodModulationResultsInterface)algorithm);
             }
         }
@@ -87,7 +78,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.DUTY_CYCLE));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.DUTY_CYCLE));
                 return ((DutyCycleModResultsInterface)algorithm);
             }
         }
@@ -99,7 +90,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.RDS_ON));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.RDS_ON));
                 return ((DynamicResistanceResultsInterface)algorithm);
             }
         }
@@ -111,7 +102,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.FREQUENCY));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.FREQUENCY));
                 return ((FreqModResultsInterface)algorithm);
             }
         }
@@ -122,7 +113,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.HI_POWER_FINDER));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.HI_POWER_FINDER));
                 // This property returns the algorithm's Result object, not the algorithm itself,
                 // so its value depends on a Result having been produced.
                 return ((PowerEnergyPeakFinderSortingAlgorithm)algorithm.Result);
@@ -146,7 +137,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.PULSE_WIDTH));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.PULSE_WIDTH));
                 return ((PulseWidthModulationResultsInterface)algorithm);
             }
         }
@@ -157,7 +148,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = (PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.LINE_RIPPLE);
+                PWRAlgorithm algorithm = (PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.LINE_RIPPLE);
                 return ((RippleLineResultsInterface)algorithm);
             }
         }
@@ -165,7 +156,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.SWITCHING_RIPPLE));
+                PWRAlgorithm algorithm = ((PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.SWITCHING_RIPPLE));
                 return ((RippleResultsInterface)algorithm);
             }
         }
@@ -198,7 +189,7 @@ namespace Zalrotor.Scope.Applications.PWR.data
         {
             get
             {
-                PWRAlgorithm algorithm = (PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants.INDUCTANCE);
+                PWRAlgorithm algorithm = (PWRAlgorithm)PWR2App.Application.Measurement.getAlgorithm(Constants_Fields.INDUCTANCE);
                 return (CoreSaturationResultsInterface)algorithm; 
             }
         }

@@ -1,11 +1,5 @@
 using System.Runtime.Remoting;
-using beltara.dso.ui;
-using beltara.dso.som;
-using beltara.dso.som.util;
-using beltara.dso.som.specific;
 using beltara.apps.dso.proxies;
-using MWDM.Mathematics;
-using NotifierTypes = BeltaraConstants.NotifierTypes;
 namespace Zalrotor.Scope.Applications.PWR.interfaces
 {
 	/// <summary>
