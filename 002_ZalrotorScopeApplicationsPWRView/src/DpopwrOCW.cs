@@ -5,18 +5,7 @@ using Zalrotor.Scope;
 using Zalrotor.Scope.UI.CommonControls;
 using Zalrotor.Scope.UI.ControlWindows;
 using Zalrotor.Scope.UI.Interface;
-using Zalrotor.Scope.UI.CommonDialogBox;
-using Zalrotor.Scope.ReportGeneration;
-using Zalrotor.Scope.Constants;
 using Zalrotor.Scope.Applications.AILClassLibrary;
-using Zalrotor.Scope.UI.MessageNotifierLibrary;
-using Util = Zalrotor.Scope.Applications.PWR.Model.PWRUtility;
-using Zalrotor.Scope.Applications.PWR.Model.HarmonicsManager;
-using Zalrotor.Scope.Applications.PWR.Model;
-using Zalrotor.Scope.Applications.PWR.Model.SettingsManager;
-using Zalrotor.Scope.Applications.PWR.Model.SignalMeasurementsManager;
-using Zalrotor.Scope.Applications.PWR.Model.PWRMeasurementThread;
-using Zalrotor.Scope.Applications.PWR.View.TemplateEditorControlWindow;
 using Zalrotor.Scope.Applications.UI.CommonControls;
 
 

@@ -1,5 +1,4 @@
 using Zalrotor.Scope.Applications.UI.CommonControls.Grid;
-using Zalrotor.Scope.Applications.UI.CommonControls.Grid.BasicObjects;
 
 
 namespace Zalrotor.Scope.Applications.PWR.View

@@ -5,11 +5,6 @@ using System.Windows.Forms;
 using Zalrotor.Scope.UI.CommonControls;
 using Zalrotor.Scope.UI.Interface;
 using Zalrotor.Scope.Applications.AILClassLibrary;
-using Zalrotor.Scope.UI.MessageNotifierLibrary;
-using Util = Zalrotor.Scope.Applications.PWR.Model.PWRUtility;
-using Zalrotor.Scope.Applications.PWR.Model;
-using Zalrotor.Scope.Applications.PWR.Model.SettingsManager;
-using Zalrotor.Scope.Applications.PWR.Model.SignalMeasurementsManager;
 using Zalrotor.Scope.Applications.UI.CommonControls;
 
 
