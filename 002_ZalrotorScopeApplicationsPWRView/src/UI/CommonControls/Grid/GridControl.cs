@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Zalrotor.Scope.Applications.UI.CommonControls.Grid.BehaviorModels;
 
@@ -8,53 +9,41 @@ namespace Zalrotor.Scope.Applications.UI.CommonControls.Grid
     /// </summary>
     public class GridControl : DataGridView
     {
-        private Common BehaviorOf(int row, int column)
+        private void HandToBehavior(int row, int column, Action<Common, Position> handle)
         {
-            if (row < 0 || column < 0)
+            // Headers (index -1) have no behavior model.
+            if (row >= 0 && column >= 0)
             {
-                return null;
+                Common behavior = this[column, row].Tag as Common;
+                if (behavior != null)
+                {
+                    handle(behavior, new Position(row, column));
+                }
             }
-            return this[column, row].Tag as Common;
         }
 
         protected override void OnCellClick(DataGridViewCellEventArgs e)
         {
             base.OnCellClick(e);
-            Common behavior = BehaviorOf(e.RowIndex, e.ColumnIndex);
-            if (behavior != null)
-            {
-                behavior.OnClick(new PositionEventArgs(new Position(e.RowIndex, e.ColumnIndex)));
-            }
+            HandToBehavior(e.RowIndex, e.ColumnIndex, (behavior, position) => behavior.OnClick(new PositionEventArgs(position)));
         }
 
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
-            Common behavior = BehaviorOf(e.RowIndex, e.ColumnIndex);
-            if (behavior != null)
-            {
-                behavior.OnDoubleClick(new PositionEventArgs(new Position(e.RowIndex, e.ColumnIndex)));
-            }
+            HandToBehavior(e.RowIndex, e.ColumnIndex, (behavior, position) => behavior.OnDoubleClick(new PositionEventArgs(position)));
         }
 
         protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseDown(e);
-            Common behavior = BehaviorOf(e.RowIndex, e.ColumnIndex);
-            if (behavior != null)
-            {
-                behavior.OnMouseDown(new PositionMouseEventArgs(new Position(e.RowIndex, e.ColumnIndex)));
-            }
+            HandToBehavior(e.RowIndex, e.ColumnIndex, (behavior, position) => behavior.OnMouseDown(new PositionMouseEventArgs(position)));
         }
 
         protected override void OnCellMouseUp(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseUp(e);
-            Common behavior = BehaviorOf(e.RowIndex, e.ColumnIndex);
-            if (behavior != null)
-            {
-                behavior.OnMouseUp(new PositionMouseEventArgs(new Position(e.RowIndex, e.ColumnIndex)));
-            }
+            HandToBehavior(e.RowIndex, e.ColumnIndex, (behavior, position) => behavior.OnMouseUp(new PositionMouseEventArgs(position)));
         }
     }
 }
