@@ -121,6 +121,11 @@ namespace Zalrotor.Scope.Applications.PWR.View
 		/// </summary>
 		public new void Show()
 		{
+			// A visible window is left as it is; Show(owner) refuses one.
+			if (base.Visible)
+			{
+				return;
+			}
 			if (ocwOwner != null)
 			{
 				this.Owner = (Form)BeltaraScopeInterface;
@@ -145,8 +150,9 @@ namespace Zalrotor.Scope.Applications.PWR.View
 			set
 			{
 				// Showing goes through Show(owner) so the window gets the same owner as Show()
-				// before base.Visible is set.
-				if (value)
+				// before base.Visible is set; a visible window is not shown again, as Show(owner)
+				// refuses one.
+				if (value && !base.Visible)
 				{
 					if (ocwOwner != null)
 					{

@@ -5,7 +5,7 @@ namespace Zalrotor.Scope.Applications.PWR.View
 {
   /// <summary>
   /// Grid behavior for picture cells that opens the source settings overlay for the cell's row and
-  /// column from any mouse event it receives.
+  /// column when the cell is clicked.
   /// </summary>
   internal class ImageCellClickHandler : Zalrotor.Scope.Applications.UI.CommonControls.Grid.BehaviorModels.Common
   {
@@ -25,28 +25,23 @@ namespace Zalrotor.Scope.Applications.PWR.View
     /// <param name="e">Supplemental mouse event information</param>
     public override void OnClick(PositionEventArgs e)
 	  {
-      // Each override opens the overlay, so a press and release that raises more than one of these
-      // events calls ShowSourceConfigOCW once per event.
       m_objPWRAppCW.ShowSourceConfigOCW(e.Position.Row, e.Position.Column);
 	  }
 
     /// <summary>
-    /// Opens the selected row in the overlay for editing the definition from option table.
+    /// Opens nothing: the click that follows the release opens the overlay.
     /// </summary>
     /// <param name="e">Supplemental mouse event information</param>
     public override void OnMouseUp(PositionMouseEventArgs e)
     {
-      m_objPWRAppCW.ShowSourceConfigOCW(e.Position.Row, e.Position.Column);
     }
 
     /// <summary>
-    /// Opens the selected row in the overlay for editing the definition from option table.
+    /// Opens nothing: the click that follows the press opens the overlay.
     /// </summary>
     /// <param name="e">Supplemental mouse event information</param>
     public override void OnMouseDown(PositionMouseEventArgs e)
     {
-      // Opens on press, before release.
-      m_objPWRAppCW.ShowSourceConfigOCW(e.Position.Row, e.Position.Column);
     }
 
     /// <summary>

@@ -19,7 +19,6 @@ namespace Zalrotor.Scope.Applications.PWR.View
 
         private GridControl m_objSourceGrid;
         private AbstractRippleConfigPane m_objRippleConfigPane;
-        private bool m_bShowingSourceConfig;
 
         public PWRAppCW()
         {
@@ -52,16 +51,9 @@ namespace Zalrotor.Scope.Applications.PWR.View
         /// <summary>
         /// Opens the configuration overlay of the row's source, with a button per channel and the
         /// row's source checked; picking a channel makes it the row's source and closes the overlay.
-        /// One click reaches here once for each of its mouse events, so the events that follow the
-        /// first, up to the next pass of the message loop, open nothing.
         /// </summary>
         public void ShowSourceConfigOCW(int row, int column)
         {
-            if (m_bShowingSourceConfig)
-            {
-                return;
-            }
-            m_bShowingSourceConfig = true;
             using (DpopwrOCW ocw = new DpopwrOCW())
             {
                 BeltaraButtonPad channels = new BeltaraButtonPad();
@@ -89,7 +81,6 @@ namespace Zalrotor.Scope.Applications.PWR.View
                 ocw.Controls.Add(channels);
                 ocw.ShowDialog();
             }
-            BeginInvoke((MethodInvoker)delegate { m_bShowingSourceConfig = false; });
         }
     }
 }

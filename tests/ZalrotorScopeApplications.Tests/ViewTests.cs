@@ -84,10 +84,13 @@ public class ViewTests
             };
             picker.Start();
 
-            // The voltage row's picture cell, pressed as the mouse does.
+            // The voltage row's picture cell, pressed and released as the mouse does.
             System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(1, 0, false);
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
+            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
+            }
 
             Assert.Equal(new[] { "Ch2" }, sources);
             Assert.Equal(1, overlays);
