@@ -10,7 +10,7 @@ namespace Zalrotor.Scope.Applications.PWR.View
   internal class ImageCellClickHandler : Zalrotor.Scope.Applications.UI.CommonControls.Grid.BehaviorModels.Common
   {
     /// <summary>
-    /// Set once in the constructor; every event handler forwards to this instance.
+    /// Set once in the constructor; the click and double click handlers forward to this instance.
     /// </summary>
     private PWRAppCW m_objPWRAppCW;
 
