@@ -22,25 +22,25 @@ namespace Zalrotor.Scope.Applications.PWR.View
             IBeltaraScope ts = (IBeltaraScope)AILClass.Instance.getParentForm();
 
             // If getParentForm returns a valid form that has an OCWOwner property, do stuff...
-            PropertyInfo get = ts.GetType().GetProperty("OCWOwner");
+            PropertyInfo property = ts.GetType().GetProperty("OCWOwner");
             // Stays null unless the scope form exposes an OCWOwner property; when that property is
             // missing, the method returns without touching the control.
             IWin32Window OCWOwner = null;
-            if (get != null)
+            if (property != null)
             {
                 // Get the OCWOwner
-                OCWOwner = (IWin32Window)get.GetValue(ts, null);
+                OCWOwner = (IWin32Window)property.GetValue(ts, null);
 
                 // Now set the DialogOwner with the OCW owner
-                get = aControl.GetType().GetProperty("DialogOwner");
+                property = aControl.GetType().GetProperty("DialogOwner");
                 // Reflection is used because only some dialog controls have a DialogOwner
                 // property; controls without one are left unchanged rather than raising an
                 // exception.
-                if (get != null)
+                if (property != null)
                 {
                     // Passes the value read from OCWOwner as is, so a null owner is also written
                     // to the control.
-                    get.SetValue(aControl, OCWOwner, null);
+                    property.SetValue(aControl, OCWOwner, null);
                 }
             }
         }

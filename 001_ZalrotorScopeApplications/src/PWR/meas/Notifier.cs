@@ -57,13 +57,13 @@ namespace Zalrotor.Scope.Applications.PWR.meas
         // ------------------------------------------------------------------------
         public virtual void  firePropertyChange(System.String propertyName, System.Object old, System.Object newValue)
         {
-            SupportClass.PropertyChangingEventArgs event_Renamed = new SupportClass.PropertyChangingEventArgs(propertyName, old, newValue);
+            SupportClass.PropertyChangingEventArgs eventArgs = new SupportClass.PropertyChangingEventArgs(propertyName, old, newValue);
             // Copying the delegate into a local before testing would close a race with another
             // thread unsubscribing between the null test and the call. As written, a concurrent
             // removal of the last listener can make the call throw. With no listeners the call is
             // skipped, but the event arguments are still built.
             if (PropertyChange != null)
-                PropertyChange(this, event_Renamed);
+                PropertyChange(this, eventArgs);
         }
         
         // ------------------------------------------------------------------------
