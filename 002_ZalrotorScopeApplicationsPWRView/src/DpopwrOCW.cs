@@ -60,7 +60,7 @@ namespace Zalrotor.Scope.Applications.PWR.View
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 			// Must be set before UpdateCWOwner, which reads this interface's type.
-			this.BeltaraScopeInterface = (IBeltaraScope)(object)AILClass.Instance.getParentForm();
+			this.BeltaraScopeInterface = (IBeltaraScope)AILClass.Instance.getParentForm();
 			UpdateCWOwner();
 		}
 		
@@ -134,7 +134,7 @@ namespace Zalrotor.Scope.Applications.PWR.View
 			else
 			{
 				this.Owner = (Form)BeltaraScopeInterface;
-				base.Show((IWin32Window)Owner);
+				base.Show(Owner);
 			}
 		}
 		
@@ -162,7 +162,7 @@ namespace Zalrotor.Scope.Applications.PWR.View
 					else
 					{
 	                  	this.Owner = (Form)BeltaraScopeInterface;
-						base.Show((IWin32Window)Owner);
+						base.Show(Owner);
 				}					
 					
 				}

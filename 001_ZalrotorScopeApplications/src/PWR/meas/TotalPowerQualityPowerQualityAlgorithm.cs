@@ -38,8 +38,7 @@ namespace Zalrotor.Scope.Applications.PWR.meas
 		{
 			// The list is synchronized but left empty, so no remotely readable property names are
 			// offered.
-			System.Collections.ArrayList alist = System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList(10));
-			return alist;
+			return System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList(10));
 		}
 	}
 }
